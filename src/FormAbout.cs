@@ -7,7 +7,7 @@ using System.Diagnostics;
 
 namespace NLingo.Leditor
 {
-    [CLSComplianceAttribute(true)]
+    [CLSCompliant(true)]
     public class FormAbout : Form
     {
         #region decls

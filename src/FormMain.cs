@@ -321,10 +321,7 @@ namespace NLingo.Leditor
 			this.tabPageMeta.Controls.Add(this.dataGridMeta);
 			this.tabPageMeta.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabPageMeta.Dock")));
 			this.tabPageMeta.Enabled = ((bool)(resources.GetObject("tabPageMeta.Enabled")));
-			this.errorProvider.SetError(this.tabPageMeta, resources.GetString("tabPageMeta.Error"));
 			this.tabPageMeta.Font = ((System.Drawing.Font)(resources.GetObject("tabPageMeta.Font")));
-			this.errorProvider.SetIconAlignment(this.tabPageMeta, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPageMeta.IconAlignment"))));
-			this.errorProvider.SetIconPadding(this.tabPageMeta, ((int)(resources.GetObject("tabPageMeta.IconPadding"))));
 			this.tabPageMeta.ImageIndex = ((int)(resources.GetObject("tabPageMeta.ImageIndex")));
 			this.tabPageMeta.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabPageMeta.ImeMode")));
 			this.tabPageMeta.Location = ((System.Drawing.Point)(resources.GetObject("tabPageMeta.Location")));
@@ -834,10 +831,7 @@ namespace NLingo.Leditor
 			this.tabPageAdditionalMeta.Controls.Add(this.labelInfoLastAuthor);
 			this.tabPageAdditionalMeta.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabPageAdditionalMeta.Dock")));
 			this.tabPageAdditionalMeta.Enabled = ((bool)(resources.GetObject("tabPageAdditionalMeta.Enabled")));
-			this.errorProvider.SetError(this.tabPageAdditionalMeta, resources.GetString("tabPageAdditionalMeta.Error"));
 			this.tabPageAdditionalMeta.Font = ((System.Drawing.Font)(resources.GetObject("tabPageAdditionalMeta.Font")));
-			this.errorProvider.SetIconAlignment(this.tabPageAdditionalMeta, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPageAdditionalMeta.IconAlignment"))));
-			this.errorProvider.SetIconPadding(this.tabPageAdditionalMeta, ((int)(resources.GetObject("tabPageAdditionalMeta.IconPadding"))));
 			this.tabPageAdditionalMeta.ImageIndex = ((int)(resources.GetObject("tabPageAdditionalMeta.ImageIndex")));
 			this.tabPageAdditionalMeta.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabPageAdditionalMeta.ImeMode")));
 			this.tabPageAdditionalMeta.Location = ((System.Drawing.Point)(resources.GetObject("tabPageAdditionalMeta.Location")));
@@ -944,10 +938,7 @@ namespace NLingo.Leditor
 			this.tabPageStringCodes.Controls.Add(this.panelStringCodeTop);
 			this.tabPageStringCodes.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabPageStringCodes.Dock")));
 			this.tabPageStringCodes.Enabled = ((bool)(resources.GetObject("tabPageStringCodes.Enabled")));
-			this.errorProvider.SetError(this.tabPageStringCodes, resources.GetString("tabPageStringCodes.Error"));
 			this.tabPageStringCodes.Font = ((System.Drawing.Font)(resources.GetObject("tabPageStringCodes.Font")));
-			this.errorProvider.SetIconAlignment(this.tabPageStringCodes, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPageStringCodes.IconAlignment"))));
-			this.errorProvider.SetIconPadding(this.tabPageStringCodes, ((int)(resources.GetObject("tabPageStringCodes.IconPadding"))));
 			this.tabPageStringCodes.ImageIndex = ((int)(resources.GetObject("tabPageStringCodes.ImageIndex")));
 			this.tabPageStringCodes.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabPageStringCodes.ImeMode")));
 			this.tabPageStringCodes.Location = ((System.Drawing.Point)(resources.GetObject("tabPageStringCodes.Location")));
@@ -1143,10 +1134,7 @@ namespace NLingo.Leditor
 			this.tabPageTestSuite.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPageTestSuite.BackgroundImage")));
 			this.tabPageTestSuite.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabPageTestSuite.Dock")));
 			this.tabPageTestSuite.Enabled = ((bool)(resources.GetObject("tabPageTestSuite.Enabled")));
-			this.errorProvider.SetError(this.tabPageTestSuite, resources.GetString("tabPageTestSuite.Error"));
 			this.tabPageTestSuite.Font = ((System.Drawing.Font)(resources.GetObject("tabPageTestSuite.Font")));
-			this.errorProvider.SetIconAlignment(this.tabPageTestSuite, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPageTestSuite.IconAlignment"))));
-			this.errorProvider.SetIconPadding(this.tabPageTestSuite, ((int)(resources.GetObject("tabPageTestSuite.IconPadding"))));
 			this.tabPageTestSuite.ImageIndex = ((int)(resources.GetObject("tabPageTestSuite.ImageIndex")));
 			this.tabPageTestSuite.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabPageTestSuite.ImeMode")));
 			this.tabPageTestSuite.Location = ((System.Drawing.Point)(resources.GetObject("tabPageTestSuite.Location")));
