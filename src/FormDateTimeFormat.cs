@@ -27,6 +27,13 @@ namespace NLingo.Leditor
         private bool firstActivated;
         private string format;
 
+        public FormDateTimeFormat()
+        {
+            InitializeComponent();
+            this.firstActivated = true;
+            this.dateTimeActivated = DateTime.Now;
+        }
+
         [System.ComponentModel.DescriptionAttribute ("Is form in \"date\" or \"time\" mode?")]
         [System.ComponentModel.DefaultValueAttribute(true)]
         public bool DateMode
