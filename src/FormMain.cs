@@ -1376,6 +1376,7 @@ namespace NLingo.Leditor
 			// timerLevelRowChanged
 			// 
 			this.timerLevelRowChanged.Interval = 1000;
+			this.timerLevelRowChanged.Enabled = true;
 			this.timerLevelRowChanged.Tick += new System.EventHandler(this.timerLevelRowChanged_Tick);
 			// 
 			// errorProvider
