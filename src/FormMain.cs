@@ -2396,7 +2396,10 @@ namespace NLingo.Leditor
 		private void textBoxLastAuthor_TextChanged(object sender, System.EventArgs e)
 		{
 			this.errorProvider.SetError(this.textBoxLastAuthor, "");
-			this.Modified = true;
+
+			// As in textBoxMeta_TextChanged, text set by UpdateMemToTextBoxes is no user edit.
+			if (!this.suppressTextBoxUpdate)
+				this.Modified = true;
 		}
 
 		private void buttonAuthors_Click(object sender, System.EventArgs e)
