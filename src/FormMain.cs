@@ -2002,8 +2002,9 @@ namespace NLingo.Leditor
 					((DataTable)this.dataGridStringCodes.DataSource).Clear();
 
 			// A negative row index means no level has been selected yet, so the grid is left empty
-			// instead of showing unfiltered data.
-			if (this.currentLevelRowIndex < 0)
+			// instead of showing unfiltered data. Without grouping no level is needed, and Mono
+			// reports no selection for the levels list, which stays hidden then.
+			if (this.currentLevelRowIndex < 0 && this.comboBoxFilter.SelectedIndex > 0)
 			{
 				this.dataGridStringCodes.DataSource = null;
 				return;
