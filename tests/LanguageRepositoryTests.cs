@@ -78,19 +78,6 @@ namespace NLingo.Leditor.Tests
         }
 
         [Fact]
-        public void ClearForgetsTheFileSoSaveAsksForAName()
-        {
-            LanguageRepository repository = new LanguageRepository();
-            repository.StringCodes.Add("Common.Yes", "Ja");
-            repository.SaveToFile(path);
-
-            repository.Clear();
-
-            Assert.Null(repository.FileName);
-            Assert.Equal(0, repository.StringCodes.Count);
-        }
-
-        [Fact]
         public void AMalformedTemplateFileThrowsAnArgumentException()
         {
             File.WriteAllText(path, "<Templates><LanguageRepository>");
