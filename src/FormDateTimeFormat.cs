@@ -316,7 +316,7 @@ namespace NLingo.Leditor
             this.listBoxFormat.Items.Add ("&D-&M-&Y");
             this.listBoxFormat.Items.Add ("&d-&m-&Y");
             this.listBoxFormat.Items.Add ("&Y-&M-&D");
-            this.listBoxFormat.Items.Add ("&D年&M月&Y日");
+            this.listBoxFormat.Items.Add ("&Y年&M月&D日");
             this.listBoxFormat.EndUpdate ();
         }
 

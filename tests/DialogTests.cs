@@ -28,6 +28,11 @@ namespace NLingo.Leditor.Tests
 
                 Assert.Equal("&D.&M.&Y", form.Format);
                 Assert.Equal(shown.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture), example.Text);
+
+                // The last ready-made format puts each number before its own suffix.
+                list.SelectedIndex = 7;
+
+                Assert.Equal(shown.ToString("yyyy年MM月dd日", CultureInfo.InvariantCulture), example.Text);
             }
         }
 
