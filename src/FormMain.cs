@@ -1865,7 +1865,7 @@ namespace NLingo.Leditor
 			}
 			
 			//The metadata is taken over from the text boxes before saving
-			UpdateTextBoxesToMem();
+			UpdateTextBoxesToMem(true);
 
 			repository.SaveToFile(filename);
 
@@ -1915,7 +1915,9 @@ namespace NLingo.Leditor
 		/// <summary>
 		/// Updates memory from all metadata textboxes
 		/// </summary>
-		private void UpdateTextBoxesToMem()
+		/// <param name="withLastAuthor">If false, the last-author box is left out, so a name still
+		/// being typed is not added to the authors.</param>
+		private void UpdateTextBoxesToMem(bool withLastAuthor)
 		{
 			repository.Metadata["CardinalNumbers"] = this.textBoxCardinalNumbers.Text;
 			repository.Metadata["OrdinalNumbers"] = this.textBoxOrdinalNumbers.Text;
@@ -1926,7 +1928,7 @@ namespace NLingo.Leditor
 
 			// An empty last-author box leaves the authors list untouched, so clearing the box
 			// never removes an author.
-			if (this.textBoxLastAuthor.Text != null && this.textBoxLastAuthor.Text.Length > 0)
+			if (withLastAuthor && this.textBoxLastAuthor.Text != null && this.textBoxLastAuthor.Text.Length > 0)
 			{
 				// Commas are swapped for spaces because commas separate authors; "Doe, Jane" is
 				// stored as "Doe  Jane" and the error icon tells the user why.
@@ -2269,8 +2271,9 @@ namespace NLingo.Leditor
 
 			this.Modified = true;
 			// Every keystroke in a metadata box is copied into the repository at once, so memory
-			// always matches the boxes and a later refresh cannot overwrite the typed text.
-			UpdateTextBoxesToMem();
+			// always matches the boxes and a later refresh cannot overwrite the typed text. The last
+			// author is taken over only by Save and the authors list.
+			UpdateTextBoxesToMem(false);
 		}
 
 		private void timerLevelRowChanged_Tick(object sender, System.EventArgs e)
@@ -2409,7 +2412,7 @@ namespace NLingo.Leditor
 
 			// Flushes the last-author box into the list first, so the dialog shows the name just
 			// typed.
-			UpdateTextBoxesToMem();
+			UpdateTextBoxesToMem(true);
 			form.Authors.Clear();
 			form.Authors.AddRange(repository.Authors);
 

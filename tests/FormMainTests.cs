@@ -126,7 +126,7 @@ namespace NLingo.Leditor.Tests
             Reflect.Field<TextBox>(form, "textBoxLastAuthor").Text = "Doe, Jane";
 
             // What Save does once the file name is known.
-            Reflect.Call(form, "UpdateTextBoxesToMem");
+            Reflect.Call(form, "UpdateTextBoxesToMem", true);
             Repository.SaveToFile(path);
 
             LanguageRepository saved = new LanguageRepository();
