@@ -1868,6 +1868,7 @@ namespace NLingo.Leditor
 			UpdateTextBoxesToMem(true);
 
 			repository.SaveToFile(filename);
+			this.Modified = false;
 
 			MessageBox.Show(
 				"This file has been saved. Not all changes are saved since not everything is supported yet. :-(",
@@ -2120,6 +2121,7 @@ namespace NLingo.Leditor
 			if (this.openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				repository.LoadFromFile(this.openFileDialog.FileName);
+				this.Modified = false;
 				UpdateMemToTextBoxes();
 				menuItemRefresh_Click(sender, e);
 			}
