@@ -1554,6 +1554,7 @@ namespace NLingo.Leditor
 				}
 				else
 				{
+					this.statusBar.Cursor = Cursors.Default;
 					Color newColor = this.statusBarLinkVisited ? Color.Purple : Color.Blue;
 
 					if (this.statusBarLinkColor != newColor)
