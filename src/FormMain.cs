@@ -2323,9 +2323,8 @@ namespace NLingo.Leditor
 				if (form.SelectedLanguageCode != null && form.SelectedLanguageCode.Length > 0)
 					this.textBoxLanguageCode.Text = form.SelectedLanguageCode;
 
-				// The name check allows an empty string, so the English name is used only when the
-				// name is null.
-				if (form.SelectedLanguageName != null && form.SelectedLanguageName.Length >= 0)
+				// The English name is used when the language has no name of its own.
+				if (form.SelectedLanguageName != null && form.SelectedLanguageName.Length > 0)
 					this.textBoxLanguageName.Text = form.SelectedLanguageName;
 				else
 					this.textBoxLanguageName.Text = form.SelectedLanguageNameEnglish;
