@@ -1826,7 +1826,7 @@ namespace NLingo.Leditor
 		public DialogResult AskSaveRepository()
 		{
 			if (Modified)
-				return MessageBox.Show(
+				return MessageBox.Show(this,
 					"You've made changes to this repository. Do you want to save the changes?\r" +
 					"\rIf you press \"No\" all changes will be discarded.",
 					"Question",
@@ -1834,7 +1834,7 @@ namespace NLingo.Leditor
 					MessageBoxIcon.Question,
 					MessageBoxDefaultButton.Button1,
 					(this.RightToLeft == System.Windows.Forms.RightToLeft.Yes) ? 
-					MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : MessageBoxOptions.DefaultDesktopOnly
+					MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : 0
 					);
 			else
 				return DialogResult.No;
@@ -1871,14 +1871,14 @@ namespace NLingo.Leditor
 			repository.SaveToFile(filename);
 			this.Modified = false;
 
-			MessageBox.Show(
+			MessageBox.Show(this,
 				"This file has been saved. Not all changes are saved since not everything is supported yet. :-(",
 				"Information",
 				MessageBoxButtons.OK,
 				MessageBoxIcon.Information,
 				MessageBoxDefaultButton.Button1,
 				(this.RightToLeft == System.Windows.Forms.RightToLeft.Yes) ? 
-				MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : MessageBoxOptions.DefaultDesktopOnly
+				MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : 0
 				);
 
 			return result;
@@ -2190,10 +2190,10 @@ namespace NLingo.Leditor
 
 		private void menuItemContents_Click(object sender, System.EventArgs e)
 		{
-			MessageBox.Show("Not supported yet!", "Warning", MessageBoxButtons.OK, 
+			MessageBox.Show(this, "Not supported yet!", "Warning", MessageBoxButtons.OK, 
 				MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 
 				(this.RightToLeft == System.Windows.Forms.RightToLeft.Yes) ? 
-				MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : MessageBoxOptions.DefaultDesktopOnly);
+				MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : 0);
 		}
 
 		private void menuItemHomepage_Click(object sender, System.EventArgs e)
