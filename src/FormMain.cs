@@ -1496,7 +1496,7 @@ namespace NLingo.Leditor
 				font = new Font(
 					sbdevent.Panel.Parent.Font.FontFamily, 
 					sbdevent.Panel.Parent.Font.Size, 
-					(FontStyle)FontStyle.Underline);
+					FontStyle.Underline);
 				brush = new SolidBrush(this.statusBarLinkColor);
 
 				string s =  sbdevent.Panel.Text;
@@ -1535,12 +1535,9 @@ namespace NLingo.Leditor
 		{
 			if (this.statusBarMouseEntered)
 			{
-				int x = e.X;
-				int y = e.Y;
-
 				// The homepage panel comes first in the status bar, so an X coordinate below its
 				// width lies over the link.
-				if (x < this.statusBarPanelHomepage.Width)
+				if (e.X < this.statusBarPanelHomepage.Width)
 				{
 					this.statusBar.Cursor = Cursors.Hand;
 
